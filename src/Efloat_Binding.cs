@@ -31,5 +31,38 @@ namespace ILRuntime.Runtime.Generated
             method = global::System.Linq.Enumerable.Single<global::System.Reflection.MethodInfo>(global::System.Linq.Enumerable.Where<global::System.Reflection.MethodInfo>((IEnumerable<global::System.Reflection.MethodInfo>)methods, (global::System.Reflection.MethodInfo t) => ((global::System.Reflection.MemberInfo)t).Name.Equals("op_Implicit") && (object)t.ReturnType == (object)typeof(Efloat) && global::ILRuntime.CLR.Utils.Extensions.CheckMethodParams(t, args)));
             app.RegisterCLRMethodRedirection(method, op_Implicit_1);
         }
+
+        /// <summary>
+        /// Converts an Efloat to a float; one slot in, one slot out.
+        /// </summary>
+        static unsafe global::ILRuntime.Runtime.Stack.StackObject* op_Implicit_0(global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, global::ILRuntime.Runtime.Stack.StackObject* __esp, global::System.Collections.Generic.IList<object> __mStack, global::ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            global::ILRuntime.Runtime.Stack.StackObject* __ret = ((global::ILRuntime.Runtime.Stack.StackObject*)((__esp) - (1)));
+            __esp = (((global::ILRuntime.Runtime.Stack.StackObject*)(((global::ILRuntime.Runtime.Stack.StackObject*)((__esp) - (1))))));
+            global::Efloat value = (global::Efloat)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(global::Efloat), global::ILRuntime.Runtime.Stack.StackObject.ToObject(__esp, domain, __mStack));
+            __intp.Free(__esp);
+            System.Single result = (System.Single)value;
+            return global::ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, result);
+        }
+
+        /// <summary>
+        /// Converts a float to an Efloat in the same single slot.
+        /// </summary>
+        static unsafe global::ILRuntime.Runtime.Stack.StackObject* op_Implicit_1(global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, global::ILRuntime.Runtime.Stack.StackObject* __esp, global::System.Collections.Generic.IList<object> __mStack, global::ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            global::ILRuntime.Runtime.Stack.StackObject* __ret = ((global::ILRuntime.Runtime.Stack.StackObject*)((__esp) - (1)));
+            __esp = (((global::ILRuntime.Runtime.Stack.StackObject*)(((global::ILRuntime.Runtime.Stack.StackObject*)((__esp) - (1))))));
+            System.Single value = (System.Single)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.Single), global::ILRuntime.Runtime.Stack.StackObject.ToObject(__esp, domain, __mStack));
+            __intp.Free(__esp);
+            global::Efloat result = (global::Efloat)value;
+            object obj_result = result;
+            if (obj_result is global::ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)
+            {
+                return global::ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, ((global::ILRuntime.Runtime.Enviorment.CrossBindingAdaptorType)obj_result).ILInstance);
+            }
+            return global::ILRuntime.Runtime.Intepreter.ILIntepreter.PushObject(__ret, __mStack, result);
+        }
     }
 }

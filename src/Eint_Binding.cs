@@ -44,6 +44,56 @@ namespace ILRuntime.Runtime.Generated
         }
 
         /// <summary>
+        /// Eint to int; one slot in, one slot out.
+        /// </summary>
+        static unsafe StackObject* op_Implicit_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* __ret = ((StackObject*)((__esp) - (1)));
+            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            Eint value = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
+            __intp.Free(__esp);
+            System.Int32 result = (System.Int32)value;
+            return ILIntepreter.PushObject(__ret, __mStack, result);
+        }
+
+        /// <summary>
+        /// int to Eint; one slot in, one slot out.
+        /// </summary>
+        static unsafe StackObject* op_Implicit_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* __ret = ((StackObject*)((__esp) - (1)));
+            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            System.Int32 value = (System.Int32)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.Int32), StackObject.ToObject(__esp, domain, __mStack));
+            __intp.Free(__esp);
+            Eint result = (Eint)value;
+            object obj_result = result;
+            if (obj_result is CrossBindingAdaptorType)
+            {
+                return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result).ILInstance);
+            }
+            return ILIntepreter.PushObject(__ret, __mStack, (object)result);
+        }
+
+        /// <summary>
+        /// Equality takes two Eint slots, the right operand on top, and leaves one bool.
+        /// </summary>
+        static unsafe StackObject* op_Equality_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* __ret = ((StackObject*)((__esp) - (2)));
+            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            Eint b = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
+            __intp.Free(__esp);
+            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            Eint a = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
+            __intp.Free(__esp);
+            System.Boolean result = a == b;
+            return ILIntepreter.PushObject(__ret, __mStack, result);
+        }
+
+        /// <summary>
         /// Increment takes one Eint slot and replaces it with the incremented value.
         /// </summary>
         static unsafe StackObject* op_Increment_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
@@ -53,9 +103,9 @@ namespace ILRuntime.Runtime.Generated
             __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
             Eint value = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
-            // The value is converted to int and incremented, so the pushed result is an Int32
-            // rather than an Eint; for a value of 5 the slot receives 6 as int.
-            System.Int32 result = ((int)value) + 1;
+            // Eint's own ++ gives the result, so the pushed result is an Eint one higher;
+            // for a value of 5 the slot receives 6 as Eint.
+            Eint result = ++value;
             // Boxing lets the adaptor check below run on the same object that is pushed.
             object obj_result = result;
             if (obj_result is CrossBindingAdaptorType)
@@ -63,6 +113,23 @@ namespace ILRuntime.Runtime.Generated
                 return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result).ILInstance);
             }
             return ILIntepreter.PushObject(__ret, __mStack, (object)result);
+        }
+
+        /// <summary>
+        /// Inequality has the same two-slot layout as equality.
+        /// </summary>
+        static unsafe StackObject* op_Inequality_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* __ret = ((StackObject*)((__esp) - (2)));
+            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            Eint b = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
+            __intp.Free(__esp);
+            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            Eint a = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
+            __intp.Free(__esp);
+            System.Boolean result = a != b;
+            return ILIntepreter.PushObject(__ret, __mStack, result);
         }
     }
 }

@@ -59,5 +59,21 @@ namespace ILRuntime.Runtime.Generated
 
             return ILIntepreter.PushObject(ptr_of_this_method, __mStack, result_of_this_method);
         }
+
+        private static unsafe StackObject* GetAppInfoChannel_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            // One int argument; the string result replaces it.
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            int @channel = (int)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(int), StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            string result_of_this_method = PlatformUtils.GetAppInfoChannel(@channel);
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
     }
 }

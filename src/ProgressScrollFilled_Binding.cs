@@ -32,6 +32,31 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRFieldGetter(field, get_m_NumText_0);
             app.RegisterCLRFieldSetter(field, set_m_NumText_0);
         }
+        private static unsafe StackObject* Fresh_0(ILIntepreter __intp, StackObject* __esp, System.Collections.Generic.IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            // Four slots: the instance and three arguments; Fresh returns nothing.
+            StackObject* __ret = ILIntepreter.Minus(__esp, 4);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            string @maxNum = (string)typeof(string).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            string @curNum = (string)typeof(string).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            float @progress = (float)typeof(float).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 4);
+            ProgressScrollFilled instance_of_this_method = (ProgressScrollFilled)typeof(ProgressScrollFilled).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+
+            instance_of_this_method.Fresh(@progress, @curNum, @maxNum);
+
+            return __ret;
+        }
         static object get_m_NumText_0(ref object o)
         {
             return ((ProgressScrollFilled)o).m_NumText;

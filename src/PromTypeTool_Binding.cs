@@ -53,5 +53,25 @@ namespace ILRuntime.Runtime.Generated
             }
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
+
+        private static unsafe StackObject* AddPutPromDict_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            // A static call with three arguments and no result.
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            int value = (int)typeof(int).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            PromType type = (PromType)typeof(PromType).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            System.Collections.Generic.Dictionary<PromType, int> dict = (System.Collections.Generic.Dictionary<PromType, int>)typeof(System.Collections.Generic.Dictionary<PromType, int>).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            PromTypeTool.AddPutPromDict(dict, type, value);
+            return __ret;
+        }
     }
 }

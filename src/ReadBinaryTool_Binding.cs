@@ -114,5 +114,125 @@ namespace ILRuntime.Runtime.Generated
 
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
+
+        static StackObject* ReadIntOut_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            // The reader and five by-ref slots, each naming the local its out value goes to.
+            StackObject* __ret = ILIntepreter.Minus(__esp, 6);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            StackObject* ptr_of_e = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            StackObject* ptr_of_d = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            StackObject* ptr_of_c = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 4);
+            StackObject* ptr_of_b = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 5);
+            StackObject* ptr_of_a = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 6);
+            System.IO.BinaryReader _br = (System.IO.BinaryReader)typeof(System.IO.BinaryReader).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            System.Int32 _a, _b, _c, _d, _e;
+            global::ReadBinaryTool.ReadIntOut(_br, out _a, out _b, out _c, out _d, out _e);
+
+            ILIntepreter.PushObject(ptr_of_a, __mStack, _a);
+            ILIntepreter.PushObject(ptr_of_b, __mStack, _b);
+            ILIntepreter.PushObject(ptr_of_c, __mStack, _c);
+            ILIntepreter.PushObject(ptr_of_d, __mStack, _d);
+            ILIntepreter.PushObject(ptr_of_e, __mStack, _e);
+            return __ret;
+        }
+
+        static StackObject* ReadIntOut_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            // Same layout as ReadIntOut_3 with four out ints.
+            StackObject* __ret = ILIntepreter.Minus(__esp, 5);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            StackObject* ptr_of_d = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            StackObject* ptr_of_c = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            StackObject* ptr_of_b = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 4);
+            StackObject* ptr_of_a = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 5);
+            System.IO.BinaryReader _br = (System.IO.BinaryReader)typeof(System.IO.BinaryReader).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            System.Int32 _a, _b, _c, _d;
+            global::ReadBinaryTool.ReadIntOut(_br, out _a, out _b, out _c, out _d);
+
+            ILIntepreter.PushObject(ptr_of_a, __mStack, _a);
+            ILIntepreter.PushObject(ptr_of_b, __mStack, _b);
+            ILIntepreter.PushObject(ptr_of_c, __mStack, _c);
+            ILIntepreter.PushObject(ptr_of_d, __mStack, _d);
+            return __ret;
+        }
+
+        static StackObject* ReadUTFOut_5(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            // Same layout with three out strings.
+            StackObject* __ret = ILIntepreter.Minus(__esp, 4);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            StackObject* ptr_of_c = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            StackObject* ptr_of_b = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            StackObject* ptr_of_a = ILIntepreter.ResolveReference(ptr_of_this_method);
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 4);
+            System.IO.BinaryReader _br = (System.IO.BinaryReader)typeof(System.IO.BinaryReader).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            System.String _a, _b, _c;
+            global::ReadBinaryTool.ReadUTFOut(_br, out _a, out _b, out _c);
+
+            ILIntepreter.PushObject(ptr_of_a, __mStack, _a);
+            ILIntepreter.PushObject(ptr_of_b, __mStack, _b);
+            ILIntepreter.PushObject(ptr_of_c, __mStack, _c);
+            return __ret;
+        }
+
+        static StackObject* ReadUTFEncrypt_6(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            System.Int32 _step = (System.Int32)typeof(System.Int32).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 2);
+            System.Int32 _key = (System.Int32)typeof(System.Int32).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            System.IO.BinaryReader _br = (System.IO.BinaryReader)typeof(System.IO.BinaryReader).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+            var result_of_this_method = global::ReadBinaryTool.ReadUTFEncrypt(_br, _key, _step);
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
+        }
     }
 }

@@ -29,8 +29,8 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
-            // 30 is Instance | Static | Public | NonPublic (4 + 8 + 16 + 2), so lookup finds a
-            // method whatever its visibility or whether it is static.
+            // 30 is DeclaredOnly | Instance | Static | Public (2 + 4 + 8 + 16), so lookup finds a
+            // public method declared on this very type, static or not.
             BindingFlags flag = ((BindingFlags)30);
             MethodBase method;
             Type[] args;
@@ -112,6 +112,27 @@ namespace ILRuntime.Runtime.Generated
             UnityEngine.MonoBehaviour instance = (UnityEngine.MonoBehaviour)typeof(UnityEngine.MonoBehaviour).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             instance.StopCoroutine(routine);
+            return ptr_of_this_method;
+        }
+        /// <summary>
+        /// The instance sits at esp-3, the method name at esp-2 and the delay at esp-1; nothing is
+        /// pushed back.
+        /// </summary>
+        static StackObject* Invoke_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ptr_of_this_method = ILIntepreter.Minus(__esp, 3);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            System.Single time = (System.Single)typeof(System.Single).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = ILIntepreter.Minus(__esp, 2);
+            System.String methodName = (System.String)typeof(System.String).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            ptr = ILIntepreter.Minus(__esp, 3);
+            UnityEngine.MonoBehaviour instance = (UnityEngine.MonoBehaviour)typeof(UnityEngine.MonoBehaviour).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            instance.Invoke(methodName, time);
             return ptr_of_this_method;
         }
         /// <summary>

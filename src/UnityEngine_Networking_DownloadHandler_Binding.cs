@@ -23,7 +23,7 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
-            // 30 is Instance | Static | Public | NonPublic.
+            // 30 is DeclaredOnly | Instance | Static | Public.
             BindingFlags flag = ((BindingFlags)30);
             MethodBase method;
             Type[] args;

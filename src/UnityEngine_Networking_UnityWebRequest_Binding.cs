@@ -29,7 +29,7 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
-            // 30 is Instance | Static | Public | NonPublic.
+            // 30 is DeclaredOnly | Instance | Static | Public.
             BindingFlags flag = ((BindingFlags)30);
             MethodBase method;
             Type[] args;
@@ -75,6 +75,20 @@ namespace ILRuntime.Runtime.Generated
             return ILIntepreter.PushObject(ptr_of_this_method, __mStack, result_of_this_method, false);
         }
         /// <summary>
+        /// The receiver is the only slot. The bool result replaces it as a value.
+        /// </summary>
+        static StackObject* get_isError_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            UnityEngine.Networking.UnityWebRequest instance = (UnityEngine.Networking.UnityWebRequest)typeof(UnityEngine.Networking.UnityWebRequest).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            System.Boolean result_of_this_method = instance.isError;
+            return ILIntepreter.PushObject(ptr_of_this_method, __mStack, result_of_this_method, false);
+        }
+        /// <summary>
         /// The receiver is the only slot. The error string, possibly null, replaces it.
         /// </summary>
         static StackObject* get_error_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
@@ -86,6 +100,20 @@ namespace ILRuntime.Runtime.Generated
             UnityEngine.Networking.UnityWebRequest instance = (UnityEngine.Networking.UnityWebRequest)typeof(UnityEngine.Networking.UnityWebRequest).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
             __intp.Free(ptr);
             System.String result_of_this_method = instance.error;
+            return ILIntepreter.PushObject(ptr_of_this_method, __mStack, result_of_this_method, false);
+        }
+        /// <summary>
+        /// The receiver is the only slot. The long status code replaces it as a value.
+        /// </summary>
+        static StackObject* get_responseCode_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
+            StackObject* ptr;
+            StackObject* ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            ptr = ILIntepreter.Minus(__esp, 1);
+            UnityEngine.Networking.UnityWebRequest instance = (UnityEngine.Networking.UnityWebRequest)typeof(UnityEngine.Networking.UnityWebRequest).CheckCLRTypes(StackObject.ToObject(ptr, domain, __mStack));
+            __intp.Free(ptr);
+            System.Int64 result_of_this_method = instance.responseCode;
             return ILIntepreter.PushObject(ptr_of_this_method, __mStack, result_of_this_method, false);
         }
         /// <summary>

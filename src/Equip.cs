@@ -1,0 +1,4 @@
+public class Equip
+{
+    public int Quality;
+}

@@ -1,0 +1,4 @@
+public class HeroData
+{
+    public Hero MyHero = new Hero();
+}

@@ -1,0 +1,5 @@
+public enum PrefsSnapShotEventType
+{
+    SnapshotCrossBossRank,
+    SnapshotCrossChildExpedition
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Attribute kinds; only None is named, the others travel as their int values.
+/// </summary>
+public enum PromType
+{
+    None = -1
+}
