@@ -56,7 +56,6 @@ namespace UnityEngine.Networking
             }
             AsyncOperation operation = new AsyncOperation();
             operation.isDone = true;
-            operation.progress = 1;
             return operation;
         }
 

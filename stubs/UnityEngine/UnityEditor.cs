@@ -97,7 +97,6 @@ namespace UnityEditor
             }
             UnityEngine.AsyncOperation operation = new UnityEngine.AsyncOperation();
             operation.isDone = true;
-            operation.progress = 1;
             return operation;
         }
     }
