@@ -59,7 +59,10 @@ namespace ILRuntime.Runtime.Generated
 
             return ILIntepreter.PushObject(ptr_of_this_method, __mStack, result_of_this_method);
         }
+    }
 
+    internal partial class PlatformUtils_Binding
+    {
         private static unsafe StackObject* GetAppInfoChannel_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;

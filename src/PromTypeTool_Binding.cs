@@ -53,7 +53,10 @@ namespace ILRuntime.Runtime.Generated
             }
             return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
+    }
 
+    internal partial class PromTypeTool_Binding
+    {
         private static unsafe StackObject* AddPutPromDict_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;

@@ -80,22 +80,6 @@ namespace ILRuntime.Runtime.Generated
 
             return __ret;
         }
-        private static unsafe StackObject* IsInitialized_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
-        {
-            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-            StackObject* ptr_of_this_method;
-            // Only the instance is on the stack; the bool result replaces it.
-            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
-
-            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
-            Purchaser instance_of_this_method = (Purchaser)typeof(Purchaser).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-            __intp.Free(ptr_of_this_method);
-
-
-            bool result_of_this_method = instance_of_this_method.IsInitialized();
-
-            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
-        }
         static object get_ProductConsumeableIDList_0(ref object o)
         {
             return ((Purchaser)o).ProductConsumeableIDList;
@@ -126,6 +110,26 @@ namespace ILRuntime.Runtime.Generated
             Purchaser result_of_this_method = new Purchaser();
 
             return ILIntepreter.PushObject(ptr_of_this_method, __mStack, result_of_this_method);
+        }
+    }
+
+    internal partial class Purchaser_Binding
+    {
+        private static unsafe StackObject* IsInitialized_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            StackObject* ptr_of_this_method;
+            // Only the instance is on the stack; the bool result replaces it.
+            StackObject* __ret = ILIntepreter.Minus(__esp, 1);
+
+            ptr_of_this_method = ILIntepreter.Minus(__esp, 1);
+            Purchaser instance_of_this_method = (Purchaser)typeof(Purchaser).CheckCLRTypes(StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+
+
+            bool result_of_this_method = instance_of_this_method.IsInitialized();
+
+            return ILIntepreter.PushObject(__ret, __mStack, result_of_this_method);
         }
     }
 }

@@ -35,11 +35,6 @@ public class Spell
     public Eint CurDuration;
     public string ColorName;
 
-    public Spell()
-    {
-        PromType = PromType.None;
-    }
-
     /// <summary>
     /// Copies every value of curSpell, record values and player state alike.
     /// </summary>

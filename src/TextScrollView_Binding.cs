@@ -14,27 +14,6 @@ namespace ILRuntime.Runtime.Generated
     unsafe partial class TextScrollView_Binding
     {
         /// <summary>
-        /// Redirects AppendText(string, bool): the instance at esp-3, then the string and the
-        /// bool; nothing is pushed back.
-        /// </summary>
-        internal static CLRRedirectionDelegate AppendText_0 = (ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj) =>
-        {
-            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
-            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
-            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
-            System.Boolean @__def_p_1_value = (System.Boolean)Extensions.CheckCLRTypes(typeof(System.Boolean), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-            __intp.Free(ptr_of_this_method);
-            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
-            System.String @__def_p_0_value = (System.String)Extensions.CheckCLRTypes(typeof(System.String), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-            __intp.Free(ptr_of_this_method);
-            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 3);
-            TextScrollView __def_this = (TextScrollView)Extensions.CheckCLRTypes(typeof(TextScrollView), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-            __intp.Free(ptr_of_this_method);
-            @__def_this.AppendText(__def_p_0_value, __def_p_1_value);
-            return __ret;
-        };
-        /// <summary>
         /// Redirects TextScrollView.AppendTextNewLine(string). The interpreter's stack then holds
         /// the instance at esp-2 and the string at esp-1, so the result pointer is esp-2: a void
         /// call leaves nothing there and the caller's stack shrinks by both slots.
@@ -91,5 +70,30 @@ namespace ILRuntime.Runtime.Generated
             app.RegisterCLRMethodRedirection(method, MoveBottom_2);
 
         }
+    }
+
+    unsafe partial class TextScrollView_Binding
+    {
+        /// <summary>
+        /// Redirects AppendText(string, bool): the instance at esp-3, then the string and the
+        /// bool; nothing is pushed back.
+        /// </summary>
+        internal static CLRRedirectionDelegate AppendText_0 = (ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj) =>
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Boolean @__def_p_1_value = (System.Boolean)Extensions.CheckCLRTypes(typeof(System.Boolean), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            System.String @__def_p_0_value = (System.String)Extensions.CheckCLRTypes(typeof(System.String), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 3);
+            TextScrollView __def_this = (TextScrollView)Extensions.CheckCLRTypes(typeof(TextScrollView), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            @__def_this.AppendText(__def_p_0_value, __def_p_1_value);
+            return __ret;
+        };
     }
 }

@@ -48,28 +48,6 @@ namespace ILRuntime.Runtime.Generated
         };
 
         /// <summary>
-        /// Redirects Init(Action&lt;int&gt;, int): the instance at esp-3, the callback at esp-2
-        /// and the count at esp-1.
-        /// </summary>
-        internal static CLRRedirectionDelegate Init_1 = (ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj) =>
-        {
-            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
-            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
-            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
-            System.Int32 @__def_count_1_value = (System.Int32)Extensions.CheckCLRTypes(typeof(System.Int32), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-            __intp.Free(ptr_of_this_method);
-            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
-            System.Action<System.Int32> @__def_onItemFresh_0_value = (System.Action<System.Int32>)Extensions.CheckCLRTypes(typeof(System.Action<System.Int32>), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-            __intp.Free(ptr_of_this_method);
-            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 3);
-            UIScroller __def_this = (UIScroller)Extensions.CheckCLRTypes(typeof(UIScroller), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-            __intp.Free(ptr_of_this_method);
-            @__def_this.Init(__def_onItemFresh_0_value, __def_count_1_value);
-            return __ret;
-        };
-
-        /// <summary>
         /// Redirects OnValueChange(Vector2). The Vector2 is read through ToObject, which boxes it,
         /// and is then unboxed with a cast.
         /// </summary>
@@ -85,21 +63,6 @@ namespace ILRuntime.Runtime.Generated
             UIScroller __def_this = (UIScroller)Extensions.CheckCLRTypes(typeof(UIScroller), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
             __intp.Free(ptr_of_this_method);
             @__def_this.OnValueChange(__def_value_1_value);
-            return __ret;
-        };
-
-        internal static CLRRedirectionDelegate TurnIndexItem_3 = (ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj) =>
-        {
-            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
-            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
-            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
-            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
-            System.Int32 @__def_index_0_value = (System.Int32)Extensions.CheckCLRTypes(typeof(System.Int32), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-            __intp.Free(ptr_of_this_method);
-            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
-            UIScroller __def_this = (UIScroller)Extensions.CheckCLRTypes(typeof(UIScroller), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
-            __intp.Free(ptr_of_this_method);
-            @__def_this.TurnIndexItem(__def_index_0_value);
             return __ret;
         };
 
@@ -214,5 +177,45 @@ namespace ILRuntime.Runtime.Generated
 
 
         }
+    }
+
+    unsafe partial class UIScroller_Binding
+    {
+        /// <summary>
+        /// Redirects Init(Action&lt;int&gt;, int): the instance at esp-3, the callback at esp-2
+        /// and the count at esp-1.
+        /// </summary>
+        internal static CLRRedirectionDelegate Init_1 = (ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj) =>
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 3);
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Int32 @__def_count_1_value = (System.Int32)Extensions.CheckCLRTypes(typeof(System.Int32), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            System.Action<System.Int32> @__def_onItemFresh_0_value = (System.Action<System.Int32>)Extensions.CheckCLRTypes(typeof(System.Action<System.Int32>), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 3);
+            UIScroller __def_this = (UIScroller)Extensions.CheckCLRTypes(typeof(UIScroller), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            @__def_this.Init(__def_onItemFresh_0_value, __def_count_1_value);
+            return __ret;
+        };
+
+        internal static CLRRedirectionDelegate TurnIndexItem_3 = (ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj) =>
+        {
+            ILRuntime.Runtime.Enviorment.AppDomain __domain = __intp.AppDomain;
+            ILRuntime.Runtime.Stack.StackObject* ptr_of_this_method;
+            StackObject* __ret = ILIntepreter.Minus(__esp, 2);
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 1);
+            System.Int32 @__def_index_0_value = (System.Int32)Extensions.CheckCLRTypes(typeof(System.Int32), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            ptr_of_this_method = ILRuntime.Runtime.Intepreter.ILIntepreter.Minus(__esp, 2);
+            UIScroller __def_this = (UIScroller)Extensions.CheckCLRTypes(typeof(UIScroller), ILRuntime.Runtime.Stack.StackObject.ToObject(ptr_of_this_method, __domain, __mStack));
+            __intp.Free(ptr_of_this_method);
+            @__def_this.TurnIndexItem(__def_index_0_value);
+            return __ret;
+        };
     }
 }

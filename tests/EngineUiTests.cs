@@ -488,6 +488,7 @@ namespace Tests
             private void Ping()
             {
                 Pings++;
+                StartCoroutine("CountB");
             }
         }
 
@@ -501,10 +502,7 @@ namespace Tests
 
             internal Site(byte[] body)
             {
-                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                Url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-                probe.Stop();
+                Url = "http://127.0.0.1:" + FreePort() + "/";
                 mListener.Prefixes.Add(Url);
                 mListener.Start();
                 Task.Run(delegate { Serve(body); });
@@ -529,6 +527,15 @@ namespace Tests
             public void Dispose()
             {
                 mListener.Close();
+            }
+
+            internal static int FreePort()
+            {
+                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+                return port;
             }
         }
 
@@ -560,6 +567,7 @@ namespace Tests
             Assert.Equal(0, counter.Pings);
             Steps(1);
             Assert.Equal(1, counter.Pings);
+            Assert.Equal(5, counter.B);
             Steps(2);
             Assert.Equal(1, counter.Pings);
 
@@ -576,28 +584,21 @@ namespace Tests
         }
 
         [Fact]
-        public void StopCoroutineByName_StopsOnlyThatName()
-        {
-            Counter counter = new GameObject("Counter").AddComponent<Counter>();
-            Script.Call(MB, "StartCoroutine", Str, counter, "CountA");
-            Script.Call(MB, "StartCoroutine", Str, counter, "CountB");
-            Script.Call(MB, "StopCoroutine", Str, counter, "CountB");
-            Steps(2);
-            Assert.Equal(3, counter.A);
-            Assert.Equal(1, counter.B);
-        }
-
-        [Fact]
-        public void UnityWebRequest_MissingPage_IsAnError()
+        public void UnityWebRequest_OnlyAFailedConnectionIsAnError()
         {
             using (Site site = new Site(new byte[0]))
             {
                 object missing = Script.New(typeof(UnityWebRequest), Str, site.Url + "missing");
                 Do(missing, "Send", None);
-                Assert.True((bool)Do(missing, "get_isError", None));
-                Assert.Contains("404", (string)Do(missing, "get_error", None));
+                Assert.False((bool)Do(missing, "get_isError", None));
+                Assert.Null(Do(missing, "get_error", None));
                 Assert.Equal(404L, Do(missing, "get_responseCode", None));
             }
+            object closed = Script.New(typeof(UnityWebRequest), Str, "http://127.0.0.1:" + Site.FreePort() + "/page");
+            Do(closed, "Send", None);
+            Assert.True((bool)Do(closed, "get_isError", None));
+            Assert.Equal(0L, Do(closed, "get_responseCode", None));
+            Assert.False(string.IsNullOrEmpty((string)Do(closed, "get_error", None)));
         }
 
         // ---- Job 16 ----

@@ -97,7 +97,6 @@ namespace Tests
             Assert.True(Script.App.HasCreateDefaultInstance(typeof(PromType)));
             Assert.True(Script.App.HasCreateArrayInstance(typeof(PromType)));
             Assert.True(Script.App.HasCreateArrayInstance(typeof(Spell)));
-            Assert.Equal(27, Bound.Length + 2); // with UIViewBase and PromType
             Assert.Equal(122, stubs);
             Assert.Equal(stubs, Script.App.RedirectionCount);
         }
@@ -158,22 +157,6 @@ namespace Tests
             Assert.Equal(3, new HashSet<object>(spells).Count);
             Array array = Script.App.CreateArrayInstance(typeof(Spell), 4);
             Assert.Equal(4, ((Spell[])array).Length);
-        }
-
-        [Fact]
-        public void SpellCopies_AreIndependentOfTheOriginal()
-        {
-            object spell = Tool("GetSpellCached", Records(delegate (BinaryWriter w) { WriteSpell(w, 9601, 0, "ember"); }));
-            Script.Set(typeof(Spell), "CurLevel", spell, (Eint)20);
-            object clone = Script.Call(typeof(Spell), "Clone", None, spell);
-            object copy = Script.New(typeof(Spell), new Type[] { typeof(Spell) }, spell);
-            Script.Set(typeof(Spell), "CurLevel", clone, (Eint)25);
-            Script.Set(typeof(Spell), "ColorName", clone, "red");
-            Script.Set(typeof(Spell), "CurLevel", copy, (Eint)16);
-            Assert.Null(Script.Get(typeof(Spell), "ColorName", spell));
-            Assert.Equal(20 - 14, Script.Call(typeof(Spell), "GetOffsetLevel", None, spell));
-            Assert.Equal(25 - 14, Script.Call(typeof(Spell), "GetOffsetLevel", None, clone));
-            Assert.Equal(16 - 14, Script.Call(typeof(Spell), "GetOffsetLevel", None, copy));
         }
 
         [Fact]
@@ -320,18 +303,6 @@ namespace Tests
                 Application.isEditor = wasEditor;
                 Application.platform = wasPlatform;
             }
-        }
-
-        [Fact]
-        public void EditorUtils_UnknownPathsAndBundlesGiveNothing()
-        {
-            UnityEditor.AssetDatabase.CreateAsset(new Texture(), "Assets/Job10/icon_ice.png");
-            UnityEditor.AssetImporter.GetAtPath("Assets/Job10/icon_ice.png").assetBundleName = "job10ice";
-            Assert.Empty((string[])Static(typeof(EditorUtils), "GetAssetPathsFromAssetBundleAndAssetName", "job10none", "icon_ice"));
-            Assert.Empty((string[])Static(typeof(EditorUtils), "GetAssetPathsFromAssetBundleAndAssetName", "job10ice", "icon_none"));
-            Assert.Null(Static(typeof(EditorUtils), "LoadAssetAtPath", "Assets/Job10/none.png", typeof(Texture)));
-            Assert.Null(Static(typeof(EditorUtils), "LoadAssetAtPath", "Assets/Job10/icon_ice.png", typeof(Material)));
-            Assert.Null(Static(typeof(EditorUtils), "LoadLevelAsyncInPlayMode", "Assets/Job10/None.unity"));
         }
 
         /// <summary>

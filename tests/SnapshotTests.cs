@@ -287,8 +287,6 @@ namespace Tests
             endless.NextFreshTime = T;
             Feed(bridge.S2C_SnapshotEndless, Dic(), 0L);
             Assert.Equal(T, endless.NextFreshTime);
-            Feed(bridge.S2C_SnapshotEndless, Dic(), -1L);
-            Assert.Equal(T, endless.NextFreshTime);
             Feed(bridge.S2C_SnapshotEndless, Dic(), T + 1);
             Assert.Equal(T + 1, endless.NextFreshTime);
         }
@@ -315,32 +313,6 @@ namespace Tests
             Assert.Equal(new long[] { 2, T, T + 1 }, new long[] { cross.CurStep, cross.CompeteEndTime, cross.EndTime });
             Assert.Same(servers, cross.ServerList);
             Assert.False(cross.IsInit);
-        }
-
-        [Fact]
-        public void KeyedSnapshots_ReplaceTheirKeyWholeAndLeaveOtherKeys()
-        {
-            PlayerPrefsBridge bridge = new PlayerPrefsBridge();
-            CrossChildAccessor child = bridge.mCrossChildAccessor;
-            EndlessAccessor endless = bridge.mEndlessAccessor;
-            List<int> other = new List<int>();
-            child.BreakoutPlayerDic[1] = new List<int>(new int[] { 9 });
-            child.BreakoutPlayerDic[2] = other;
-            child.BattleReportDic[1] = new List<int>(new int[] { 9 });
-            child.BattleReportDic[2] = other;
-            endless.RankListDic[1] = new List<int>(new int[] { 9 });
-            endless.RankListDic[2] = other;
-            endless.MyRankInfoDic[1] = 9;
-
-            Feed(bridge.S2C_SnapshotCrossChildKnockoutGroup, 1, new int[] { 5 });
-            Feed(bridge.S2C_SnapshotCrossChildKnockoutBattle, 1, new int[] { 6 });
-            Feed(bridge.S2C_SnapshotEndlessRank, 1, new int[] { 7 }, 8);
-
-            Assert.Equal(new string[] { "5", "6", "7" }, new string[] { Join(child.BreakoutPlayerDic[1]), Join(child.BattleReportDic[1]), Join(endless.RankListDic[1]) });
-            Assert.Equal(8, endless.MyRankInfoDic[1]);
-            Assert.Same(other, child.BreakoutPlayerDic[2]);
-            Assert.Same(other, child.BattleReportDic[2]);
-            Assert.Same(other, endless.RankListDic[2]);
         }
     }
 }

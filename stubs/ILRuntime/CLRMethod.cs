@@ -11,10 +11,5 @@ namespace ILRuntime.CLR.Method
         {
             this.method = method;
         }
-
-        public MethodBase MethodInfo
-        {
-            get { return method; }
-        }
     }
 }

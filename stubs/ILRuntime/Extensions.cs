@@ -41,10 +41,6 @@ namespace ILRuntime.CLR.Utils
                 {
                     return (char)i;
                 }
-                if (type == typeof(float))
-                {
-                    return (float)i;
-                }
             }
             return obj;
         }

@@ -20,6 +20,7 @@ namespace UnityEngine
     {
         internal IEnumerator Routine;
         internal string MethodName;
+        internal int Frame;
     }
 
     public class MonoBehaviour : Behaviour
@@ -80,6 +81,7 @@ namespace UnityEngine
             Coroutine coroutine = new Coroutine();
             coroutine.Routine = routine;
             coroutine.MethodName = methodName;
+            coroutine.Frame = Engine.frame;
             if (routine.MoveNext())
             {
                 mCoroutines.Add(coroutine);
@@ -95,7 +97,8 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// One frame: due invokes are called, then each running coroutine takes one step.
+        /// One frame: due invokes are called, then each running coroutine takes one step; one
+        /// started in this frame has taken its step already.
         /// Returns whether anything is left to run.
         /// </summary>
         internal bool Tick()
@@ -107,7 +110,7 @@ namespace UnityEngine
             }
             foreach (Coroutine coroutine in new List<Coroutine>(mCoroutines))
             {
-                if (mCoroutines.Contains(coroutine) && !coroutine.Routine.MoveNext())
+                if (mCoroutines.Contains(coroutine) && coroutine.Frame != Engine.frame && !coroutine.Routine.MoveNext())
                 {
                     mCoroutines.Remove(coroutine);
                 }
@@ -125,10 +128,12 @@ namespace UnityEngine
         private static List<Action> sNextFrame = new List<Action>();
 
         public static float time;
+        internal static int frame;
 
         public static void Step(float deltaTime)
         {
             time += deltaTime;
+            frame++;
             List<Action> actions = sNextFrame;
             sNextFrame = new List<Action>();
             foreach (Action action in actions)

@@ -34,7 +34,8 @@ namespace UnityEngine.Networking
         }
 
         /// <summary>
-        /// Runs the GET to its end; the operation it returns is done.
+        /// Runs the GET to its end; the operation it returns is done. As in the engine, only a
+        /// failed connection is an error: an HTTP error status keeps its code and body.
         /// </summary>
         public AsyncOperation Send()
         {
@@ -44,10 +45,6 @@ namespace UnityEngine.Networking
                 {
                     mResponseCode = (long)response.StatusCode;
                     mDownloadHandler = new DownloadHandler(response.Content.ReadAsByteArrayAsync().GetAwaiter().GetResult());
-                    if (!response.IsSuccessStatusCode)
-                    {
-                        mError = "HTTP/" + response.Version + " " + mResponseCode + " " + response.ReasonPhrase;
-                    }
                 }
             }
             catch (HttpRequestException e)

@@ -1,6 +1,6 @@
 // Stand-in for Unity's billing service (UnityEngine.Purchasing, not served by any registry): the
-// store answers Initialize at the next frame, and answers every purchase unpaid unless the host
-// has marked the product paid with UnityPurchasing.MarkPaid.
+// store answers Initialize at the next frame, and answers every purchase unpaid; only a test's own
+// call marks a product paid (UnityPurchasing.MarkPaid, internal to this stand-in and the tests).
 using System;
 using System.Collections.Generic;
 using System.Text.Json;
@@ -74,8 +74,6 @@ namespace UnityEngine.Purchasing
         /// JSON with the fields Store, TransactionID and Payload; null while unpaid.
         /// </summary>
         public string receipt { get; internal set; }
-
-        public string transactionID { get; internal set; }
     }
 
     public class PurchaseEventArgs
@@ -107,9 +105,9 @@ namespace UnityEngine.Purchasing
         }
 
         /// <summary>
-        /// For the host (a test): later purchases of productId are paid.
+        /// Only a test's own call marks a product paid: later purchases of productId are paid.
         /// </summary>
-        public static void MarkPaid(string productId)
+        internal static void MarkPaid(string productId)
         {
             sPaid.Add(productId);
         }
@@ -141,10 +139,10 @@ namespace UnityEngine.Purchasing
                 mListener.OnPurchaseFailed(product, PurchaseFailureReason.PaymentDeclined);
                 return;
             }
-            product.transactionID = Guid.NewGuid().ToString("N");
+            string transactionID = Guid.NewGuid().ToString("N");
             Dictionary<string, string> receipt = new Dictionary<string, string>();
             receipt.Add("Store", "StandIn");
-            receipt.Add("TransactionID", product.transactionID);
+            receipt.Add("TransactionID", transactionID);
             receipt.Add("Payload", productId);
             product.receipt = JsonSerializer.Serialize(receipt);
             PurchaseEventArgs args = new PurchaseEventArgs();
