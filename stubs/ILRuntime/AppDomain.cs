@@ -117,7 +117,7 @@ namespace ILRuntime.Runtime.Enviorment
                         esp = ILIntepreter.PushObject(esp, mStack, args[i]);
                     }
                 }
-                StackObject* ret = redirection(intp, esp, mStack, new CLRMethod(method), method.IsConstructor);
+                StackObject* ret = redirection(intp, esp, mStack, new CLRMethod(), method.IsConstructor);
                 object result = null;
                 if (method.IsConstructor || ((MethodInfo)method).ReturnType != typeof(void))
                 {

@@ -1,15 +1,8 @@
-// Stand-in for ILRuntime's calling side: the method handed to a redirection.
-using System.Reflection;
-
+// Stand-in for ILRuntime's calling side: the method handed to a redirection. The bindings only
+// pass it on, so it holds nothing.
 namespace ILRuntime.CLR.Method
 {
     public class CLRMethod
     {
-        private MethodBase method;
-
-        public CLRMethod(MethodBase method)
-        {
-            this.method = method;
-        }
     }
 }
