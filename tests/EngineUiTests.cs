@@ -15,8 +15,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs 6, 7, 8, 9, 11 and 16 from script: purchasing, views, list and text widgets, small
-    /// components, coroutines and web requests, the debug panel. Frames run with Engine.Step.
+    /// From script: purchasing, views, list and text widgets, small components, coroutines and
+    /// web requests, the debug panel. Frames run with Engine.Step.
     /// </summary>
     public class EngineUiTests
     {
@@ -76,7 +76,7 @@ namespace Tests
             Script.Set(instance.GetType(), field, instance, value);
         }
 
-        // ---- Job 6 ----
+        // ---- Purchasing ----
 
         private static object NewPurchaser(List<string> ids, List<object> answers)
         {
@@ -129,7 +129,7 @@ namespace Tests
             Assert.False(IsInitialized(purchaser));
         }
 
-        // ---- Job 7 ----
+        // ---- Views ----
 
         private static readonly Type[] CommonTypes = new Type[]
         {
@@ -189,7 +189,7 @@ namespace Tests
             Assert.Null(GetCommon(view, typeof(Material), "Body"));
         }
 
-        // ---- Job 8 ----
+        // ---- Lists and text widgets ----
 
         private static UIScroller NewScroller(List<int> freshed)
         {
@@ -343,7 +343,7 @@ namespace Tests
             Assert.Equal(0, tops);
         }
 
-        // ---- Job 9 ----
+        // ---- Small components ----
 
         [Fact]
         public void SmallComponents_SpacingBlinkAnimationTipAndDestroySelf()
@@ -459,7 +459,7 @@ namespace Tests
             Assert.Equal(0f, prefab.transform.localPosition.y);
         }
 
-        // ---- Job 11 ----
+        // ---- Coroutines, Invoke and web requests ----
 
         private class Counter : MonoBehaviour
         {
@@ -601,7 +601,7 @@ namespace Tests
             Assert.False(string.IsNullOrEmpty((string)Do(closed, "get_error", None)));
         }
 
-        // ---- Job 16 ----
+        // ---- Debug panel ----
 
         [Fact]
         public void DebugPanel_FiveButtons_MoveLayerToggleAndFade()

@@ -9,9 +9,9 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Jobs 1 to 5 and 10: registration, protected values, spells, binary records, attribute
-    /// maps and utilities, called as script code calls them. Spell Idx values are distinct per
-    /// test, since ReadBinaryTool's cache is static.
+    /// Registration, protected values, spells, binary records, attribute maps and utilities,
+    /// called as script code calls them. Spell Idx values are distinct per test, since
+    /// ReadBinaryTool's cache is static.
     /// </summary>
     public class ScriptValueTests
     {
@@ -265,12 +265,12 @@ namespace Tests
             }
             Assert.Equal(Application.streamingAssetsPath, Script.Get(typeof(FileBaseUtils), "StreamingAssetsPath", null));
             Texture icon = new Texture();
-            UnityEditor.AssetDatabase.CreateAsset(icon, "Assets/Job10/icon_fire.png");
-            UnityEditor.AssetImporter.GetAtPath("Assets/Job10/icon_fire.png").assetBundleName = "job10icons";
-            UnityEditor.AssetDatabase.CreateAsset(new UnityEngine.Object(), "Assets/Job10/Town.unity");
-            Assert.Equal(new string[] { "Assets/Job10/icon_fire.png" }, Static(typeof(EditorUtils), "GetAssetPathsFromAssetBundleAndAssetName", "job10icons", "icon_fire"));
-            Assert.Same(icon, Static(typeof(EditorUtils), "LoadAssetAtPath", "Assets/Job10/icon_fire.png", typeof(Texture)));
-            Assert.True(((AsyncOperation)Static(typeof(EditorUtils), "LoadLevelAsyncInPlayMode", "Assets/Job10/Town.unity")).isDone);
+            UnityEditor.AssetDatabase.CreateAsset(icon, "Assets/Icons/icon_fire.png");
+            UnityEditor.AssetImporter.GetAtPath("Assets/Icons/icon_fire.png").assetBundleName = "icons";
+            UnityEditor.AssetDatabase.CreateAsset(new UnityEngine.Object(), "Assets/Scenes/Town.unity");
+            Assert.Equal(new string[] { "Assets/Icons/icon_fire.png" }, Static(typeof(EditorUtils), "GetAssetPathsFromAssetBundleAndAssetName", "icons", "icon_fire"));
+            Assert.Same(icon, Static(typeof(EditorUtils), "LoadAssetAtPath", "Assets/Icons/icon_fire.png", typeof(Texture)));
+            Assert.True(((AsyncOperation)Static(typeof(EditorUtils), "LoadLevelAsyncInPlayMode", "Assets/Scenes/Town.unity")).isDone);
         }
 
         [Fact]
