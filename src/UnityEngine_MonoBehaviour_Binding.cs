@@ -29,9 +29,8 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
-            // 30 is DeclaredOnly | Instance | Static | Public (2 + 4 + 8 + 16), so lookup finds a
-            // public method declared on this very type, static or not.
-            BindingFlags flag = ((BindingFlags)30);
+            // The lookup finds a public method declared on this very type, static or not.
+            BindingFlags flag = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public;
             MethodBase method;
             Type[] args;
             Type type = typeof(UnityEngine.MonoBehaviour);

@@ -23,8 +23,7 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         public static void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
-            // 30 is DeclaredOnly | Instance | Static | Public.
-            BindingFlags flag = ((BindingFlags)30);
+            BindingFlags flag = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public;
             MethodBase method;
             Type[] args;
             Type type = typeof(UnityEngine.Networking.DownloadHandler);
