@@ -35,15 +35,15 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
             // The call takes three stack slots (instance, name, callback); the result slot is the
             // lowest of them, and Init returns nothing, so nothing is pushed there.
-            StackObject* __ret = ((StackObject*)((__esp) - (3)));
+            StackObject* __ret = __esp - 3;
             // Arguments are popped in reverse order: the last parameter sits on top of the stack.
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            __esp = __esp - 1;
             global::System.Action callback = (global::System.Action)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(global::System.Action), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            __esp = __esp - 1;
             System.String name = (global::System.String)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.String), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            __esp = __esp - 1;
             // The instance is pushed first, so it is read last; a null here throws when Init is
             // called.
             global::DestroySelf instance_of_this_method = (global::DestroySelf)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(global::DestroySelf), StackObject.ToObject(__esp, domain, __mStack));

@@ -40,13 +40,13 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
             // Two string arguments occupy two slots, so the returned array is written back where
             // the first argument was.
-            global::ILRuntime.Runtime.Stack.StackObject* __ret = ((__esp) - (2));
-            __esp = ((__esp) - (1));
+            global::ILRuntime.Runtime.Stack.StackObject* __ret = __esp - 2;
+            __esp = __esp - 1;
             // Reading assetName before assetBundleName follows the reverse push order; swapping
             // these reads would pass the names in the wrong places.
             global::System.String assetName = (global::System.String)typeof(global::System.String).CheckCLRTypes(global::ILRuntime.Runtime.Stack.StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
-            __esp = ((__esp) - (1));
+            __esp = __esp - 1;
             global::System.String assetBundleName = (global::System.String)typeof(global::System.String).CheckCLRTypes(global::ILRuntime.Runtime.Stack.StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             global::System.String[] result = global::EditorUtils.GetAssetPathsFromAssetBundleAndAssetName(assetBundleName, assetName);
@@ -57,8 +57,8 @@ namespace ILRuntime.Runtime.Generated
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
             // One argument, so the result overwrites that single slot.
-            global::ILRuntime.Runtime.Stack.StackObject* __ret = ((__esp) - (1));
-            __esp = ((__esp) - (1));
+            global::ILRuntime.Runtime.Stack.StackObject* __ret = __esp - 1;
+            __esp = __esp - 1;
             global::System.String levelPath = (global::System.String)typeof(global::System.String).CheckCLRTypes(global::ILRuntime.Runtime.Stack.StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
 
@@ -77,12 +77,12 @@ namespace ILRuntime.Runtime.Generated
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
             // Path and type take two slots; the loaded object replaces the lower one.
-            global::ILRuntime.Runtime.Stack.StackObject* __ret = ((__esp) - (2));
-            __esp = ((__esp) - (1));
+            global::ILRuntime.Runtime.Stack.StackObject* __ret = __esp - 2;
+            __esp = __esp - 1;
             // The type argument is the second parameter, so it comes off the stack first.
             global::System.Type assetType = (global::System.Type)typeof(global::System.Type).CheckCLRTypes(global::ILRuntime.Runtime.Stack.StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
-            __esp = ((__esp) - (1));
+            __esp = __esp - 1;
             global::System.String path = (global::System.String)typeof(global::System.String).CheckCLRTypes(global::ILRuntime.Runtime.Stack.StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
 

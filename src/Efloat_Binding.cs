@@ -38,8 +38,8 @@ namespace ILRuntime.Runtime.Generated
         static unsafe global::ILRuntime.Runtime.Stack.StackObject* op_Implicit_0(global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, global::ILRuntime.Runtime.Stack.StackObject* __esp, global::System.Collections.Generic.IList<object> __mStack, global::ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            global::ILRuntime.Runtime.Stack.StackObject* __ret = ((global::ILRuntime.Runtime.Stack.StackObject*)((__esp) - (1)));
-            __esp = (((global::ILRuntime.Runtime.Stack.StackObject*)(((global::ILRuntime.Runtime.Stack.StackObject*)((__esp) - (1))))));
+            global::ILRuntime.Runtime.Stack.StackObject* __ret = __esp - 1;
+            __esp = __esp - 1;
             global::Efloat value = (global::Efloat)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(global::Efloat), global::ILRuntime.Runtime.Stack.StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             System.Single result = (System.Single)value;
@@ -52,8 +52,8 @@ namespace ILRuntime.Runtime.Generated
         static unsafe global::ILRuntime.Runtime.Stack.StackObject* op_Implicit_1(global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, global::ILRuntime.Runtime.Stack.StackObject* __esp, global::System.Collections.Generic.IList<object> __mStack, global::ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            global::ILRuntime.Runtime.Stack.StackObject* __ret = ((global::ILRuntime.Runtime.Stack.StackObject*)((__esp) - (1)));
-            __esp = (((global::ILRuntime.Runtime.Stack.StackObject*)(((global::ILRuntime.Runtime.Stack.StackObject*)((__esp) - (1))))));
+            global::ILRuntime.Runtime.Stack.StackObject* __ret = __esp - 1;
+            __esp = __esp - 1;
             System.Single value = (System.Single)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.Single), global::ILRuntime.Runtime.Stack.StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             global::Efloat result = (global::Efloat)value;

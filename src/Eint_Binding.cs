@@ -49,8 +49,8 @@ namespace ILRuntime.Runtime.Generated
         static unsafe StackObject* op_Implicit_0(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* __ret = ((StackObject*)((__esp) - (1)));
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            StackObject* __ret = __esp - 1;
+            __esp = __esp - 1;
             Eint value = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             System.Int32 result = (System.Int32)value;
@@ -63,8 +63,8 @@ namespace ILRuntime.Runtime.Generated
         static unsafe StackObject* op_Implicit_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* __ret = ((StackObject*)((__esp) - (1)));
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            StackObject* __ret = __esp - 1;
+            __esp = __esp - 1;
             System.Int32 value = (System.Int32)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.Int32), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             Eint result = (Eint)value;
@@ -73,7 +73,7 @@ namespace ILRuntime.Runtime.Generated
             {
                 return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result).ILInstance);
             }
-            return ILIntepreter.PushObject(__ret, __mStack, (object)result);
+            return ILIntepreter.PushObject(__ret, __mStack, result);
         }
 
         /// <summary>
@@ -82,11 +82,11 @@ namespace ILRuntime.Runtime.Generated
         static unsafe StackObject* op_Equality_2(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* __ret = ((StackObject*)((__esp) - (2)));
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            StackObject* __ret = __esp - 2;
+            __esp = __esp - 1;
             Eint b = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            __esp = __esp - 1;
             Eint a = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             System.Boolean result = a == b;
@@ -99,8 +99,8 @@ namespace ILRuntime.Runtime.Generated
         static unsafe StackObject* op_Increment_3(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* __ret = ((StackObject*)((__esp) - (1)));
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            StackObject* __ret = __esp - 1;
+            __esp = __esp - 1;
             Eint value = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             // Eint's own ++ gives the result, so the pushed result is an Eint one higher;
@@ -112,7 +112,7 @@ namespace ILRuntime.Runtime.Generated
             {
                 return ILIntepreter.PushObject(__ret, __mStack, ((CrossBindingAdaptorType)obj_result).ILInstance);
             }
-            return ILIntepreter.PushObject(__ret, __mStack, (object)result);
+            return ILIntepreter.PushObject(__ret, __mStack, result);
         }
 
         /// <summary>
@@ -121,11 +121,11 @@ namespace ILRuntime.Runtime.Generated
         static unsafe StackObject* op_Inequality_4(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* __ret = ((StackObject*)((__esp) - (2)));
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            StackObject* __ret = __esp - 2;
+            __esp = __esp - 1;
             Eint b = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            __esp = __esp - 1;
             Eint a = (Eint)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Eint), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             System.Boolean result = a != b;

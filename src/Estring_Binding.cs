@@ -40,8 +40,8 @@ namespace ILRuntime.Runtime.Generated
         static unsafe StackObject* op_Implicit_0(global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, global::ILRuntime.Runtime.Stack.StackObject* __esp, global::System.Collections.Generic.IList<object> __mStack, global::ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            global::ILRuntime.Runtime.Stack.StackObject* __ret = ((global::ILRuntime.Runtime.Stack.StackObject*)((__esp) - (1)));
-            __esp = (((global::ILRuntime.Runtime.Stack.StackObject*)(((global::ILRuntime.Runtime.Stack.StackObject*)((__esp) - (1))))));
+            global::ILRuntime.Runtime.Stack.StackObject* __ret = __esp - 1;
+            __esp = __esp - 1;
             System.String value = (global::System.String)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(System.String), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             // The user-defined implicit operator does the wrapping, so a null string goes to
@@ -62,13 +62,13 @@ namespace ILRuntime.Runtime.Generated
         static unsafe StackObject* op_Implicit_1(ILIntepreter __intp, StackObject* __esp, IList<object> __mStack, CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            StackObject* __ret = ((StackObject*)((__esp) - (1)));
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            StackObject* __ret = __esp - 1;
+            __esp = __esp - 1;
             Estring value = (Estring)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(Estring), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             System.String result = (System.String)value;
             // A string result needs no adaptor check, so it is pushed directly.
-            return ILIntepreter.PushObject(__ret, __mStack, (System.Object)result);
+            return ILIntepreter.PushObject(__ret, __mStack, result);
         }
     }
 }

@@ -36,12 +36,12 @@ namespace ILRuntime.Runtime.Generated
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
             // Instance plus source use two slots; Copy returns nothing, so only the stack is
             // lowered.
-            StackObject* __ret = ((StackObject*)((__esp) - (2)));
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            StackObject* __ret = __esp - 2;
+            __esp = __esp - 1;
             // The source is the top slot because it was pushed after the instance.
             global::EyeBlinkEffect source = (global::EyeBlinkEffect)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(global::EyeBlinkEffect), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            __esp = __esp - 1;
             global::EyeBlinkEffect instance_of_this_method = (global::EyeBlinkEffect)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(global::EyeBlinkEffect), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             instance_of_this_method.Copy(source);
@@ -52,8 +52,8 @@ namespace ILRuntime.Runtime.Generated
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
             // Play has only the instance slot, which is freed and not replaced.
-            StackObject* __ret = ((StackObject*)((__esp) - (1)));
-            __esp = (((StackObject*)(((StackObject*)((__esp) - (1))))));
+            StackObject* __ret = __esp - 1;
+            __esp = __esp - 1;
             global::EyeBlinkEffect instance_of_this_method = (global::EyeBlinkEffect)ILRuntime.CLR.Utils.Extensions.CheckCLRTypes(typeof(global::EyeBlinkEffect), StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             instance_of_this_method.Play();

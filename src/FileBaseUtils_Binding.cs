@@ -39,12 +39,12 @@ namespace ILRuntime.Runtime.Generated
         static StackObject* PersistentReadPath_0(global::ILRuntime.Runtime.Intepreter.ILIntepreter __intp, global::ILRuntime.Runtime.Stack.StackObject* __esp, global::System.Collections.Generic.IList<object> __mStack, global::ILRuntime.CLR.Method.CLRMethod __method, bool isNewObj)
         {
             ILRuntime.Runtime.Enviorment.AppDomain domain = __intp.AppDomain;
-            global::ILRuntime.Runtime.Stack.StackObject* __ret = ((__esp) - (2));
-            __esp = ((__esp) - (1));
+            global::ILRuntime.Runtime.Stack.StackObject* __ret = __esp - 2;
+            __esp = __esp - 1;
             // The second path part is popped first because it was pushed last.
             global::System.String secondPart = (global::System.String)typeof(global::System.String).CheckCLRTypes(global::ILRuntime.Runtime.Stack.StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
-            __esp = ((__esp) - (1));
+            __esp = __esp - 1;
             global::System.String firstPart = (global::System.String)typeof(global::System.String).CheckCLRTypes(global::ILRuntime.Runtime.Stack.StackObject.ToObject(__esp, domain, __mStack));
             __intp.Free(__esp);
             // The combined path replaces the first argument's slot.
