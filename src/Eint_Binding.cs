@@ -20,17 +20,17 @@ namespace ILRuntime.Runtime.Generated
         /// </summary>
         public static unsafe void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
-            BindingFlags flag;
+            BindingFlags flag = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public;
             MethodBase method;
             Type type = typeof(Eint);
-            global::System.Reflection.MethodInfo[] methods = global::System.Linq.Enumerable.ToArray<global::System.Reflection.MethodInfo>(global::System.Linq.Enumerable.Where<global::System.Reflection.MethodInfo>((IEnumerable<global::System.Reflection.MethodInfo>)type.GetMethods(flag = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public), (global::System.Reflection.MethodInfo t) => !((global::System.Reflection.MethodBase)t).IsGenericMethod));
+            MethodInfo[] methods = type.GetMethods(flag).Where(t => !t.IsGenericMethod).ToArray();
             Type[] args = new Type[] { typeof(Eint) };
             // The two op_Implicit overloads differ only by return and parameter type, so both are
             // checked to select exactly one.
-            method = global::System.Linq.Enumerable.Single<global::System.Reflection.MethodInfo>(global::System.Linq.Enumerable.Where<global::System.Reflection.MethodInfo>((IEnumerable<global::System.Reflection.MethodInfo>)methods, (global::System.Reflection.MethodInfo t) => ((global::System.Reflection.MemberInfo)t).Name.Equals("op_Implicit") && (object)t.ReturnType == (object)typeof(System.Int32) && global::ILRuntime.CLR.Utils.Extensions.CheckMethodParams(t, args)));
+            method = methods.Where(t => t.Name.Equals("op_Implicit") && t.ReturnType == typeof(System.Int32) && global::ILRuntime.CLR.Utils.Extensions.CheckMethodParams(t, args)).Single();
             app.RegisterCLRMethodRedirection(method, op_Implicit_0);
             args = new Type[] { typeof(System.Int32) };
-            method = global::System.Linq.Enumerable.Single<global::System.Reflection.MethodInfo>(global::System.Linq.Enumerable.Where<global::System.Reflection.MethodInfo>((IEnumerable<global::System.Reflection.MethodInfo>)methods, (global::System.Reflection.MethodInfo t) => ((global::System.Reflection.MemberInfo)t).Name.Equals("op_Implicit") && (object)t.ReturnType == (object)typeof(Eint) && global::ILRuntime.CLR.Utils.Extensions.CheckMethodParams(t, args)));
+            method = methods.Where(t => t.Name.Equals("op_Implicit") && t.ReturnType == typeof(Eint) && global::ILRuntime.CLR.Utils.Extensions.CheckMethodParams(t, args)).Single();
             app.RegisterCLRMethodRedirection(method, op_Implicit_1);
             args = new Type[] { typeof(Eint), typeof(Eint) };
             method = type.GetMethod("op_Equality", flag, null, args, null);

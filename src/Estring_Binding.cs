@@ -20,17 +20,17 @@ namespace ILRuntime.Runtime.Generated
 
         public static unsafe void Register(ILRuntime.Runtime.Enviorment.AppDomain app)
         {
-            BindingFlags flag;
+            BindingFlags flag = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public;
             MethodBase method;
             Type type = typeof(Estring);
-            global::System.Reflection.MethodInfo[] methods = global::System.Linq.Enumerable.ToArray<global::System.Reflection.MethodInfo>(global::System.Linq.Enumerable.Where<global::System.Reflection.MethodInfo>((IEnumerable<global::System.Reflection.MethodInfo>)type.GetMethods(flag = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public), (global::System.Reflection.MethodInfo t) => !((global::System.Reflection.MethodBase)t).IsGenericMethod));
+            MethodInfo[] methods = type.GetMethods(flag).Where(t => !t.IsGenericMethod).ToArray();
             Type[] args = new Type[] { typeof(System.String) };
             // Return type and parameters together separate this op_Implicit from the reverse
             // conversion; Single throws unless exactly one method matches.
-            method = global::System.Linq.Enumerable.Single<global::System.Reflection.MethodInfo>(global::System.Linq.Enumerable.Where<global::System.Reflection.MethodInfo>((IEnumerable<global::System.Reflection.MethodInfo>)methods, (global::System.Reflection.MethodInfo t) => ((global::System.Reflection.MemberInfo)t).Name.Equals("op_Implicit") && (object)t.ReturnType == (object)typeof(Estring) && global::ILRuntime.CLR.Utils.Extensions.CheckMethodParams(t, args)));
+            method = methods.Where(t => t.Name.Equals("op_Implicit") && t.ReturnType == typeof(Estring) && global::ILRuntime.CLR.Utils.Extensions.CheckMethodParams(t, args)).Single();
             app.RegisterCLRMethodRedirection(method, op_Implicit_0);
             args = new Type[] { typeof(Estring) };
-            method = global::System.Linq.Enumerable.Single<global::System.Reflection.MethodInfo>(global::System.Linq.Enumerable.Where<global::System.Reflection.MethodInfo>((IEnumerable<global::System.Reflection.MethodInfo>)methods, (global::System.Reflection.MethodInfo t) => ((global::System.Reflection.MemberInfo)t).Name.Equals("op_Implicit") && (object)t.ReturnType == (object)typeof(System.String) && global::ILRuntime.CLR.Utils.Extensions.CheckMethodParams(t, args)));
+            method = methods.Where(t => t.Name.Equals("op_Implicit") && t.ReturnType == typeof(System.String) && global::ILRuntime.CLR.Utils.Extensions.CheckMethodParams(t, args)).Single();
             app.RegisterCLRMethodRedirection(method, op_Implicit_1);
         }
 
