@@ -243,7 +243,7 @@ public partial class PlayerPrefsBridge
     public BattleAnimationPlayer GetSelfBattleAniPlayer()
     {
         BattleAnimationPlayer player = new BattleAnimationPlayer();
-        player.HeadIcon = (int)PlayerData.HeadIconIdx;
+        player.HeadIcon = PlayerData.HeadIconIdx;
         Equip equip = null;
         // A negative slot value means no big weapon is equipped, so the inventory lookup is
         // skipped.
